@@ -1,0 +1,62 @@
+using System;
+using System.Management;
+using System.Net;
+using System.Text.RegularExpressions;
+using NWebCrawler.ServiceReference1; 
+
+namespace NWebCrawler
+{
+    public class localNetInfo
+    {
+        private winform_Free_WebServiceSoapClient wsc = new winform_Free_WebServiceSoapClient();
+        public string getLocalNetInfo()
+        {
+            ManagementObjectCollection nmobc = netManage.GetInstances();
+            foreach (ManagementObject mo in nmobc)
+            {
+                if ((bool)mo["IPEnabled"])
+                {
+                    strMac += mo["MacAddress"];
+                    object o = mo["IPAddress"];
+                    string[] address = (string[])o;
+                    ipManage = address[0];
+                }
+            }
+            return ipManage;
+        }
+
+        string strMac = "";
+        string ipManage = "";
+        ManagementClass netManage = new ManagementClass("Win32_NetworkAdapterConfiguration");
+
+        public string IpAdd_rewrite()
+        { // 消除原始IP中的特殊字符，以免与中文参数传递冲突。
+            string ipAddress = "";
+            try
+            {
+
+                ipAddress = wsc.user_getUserIp();
+                ipAddress = ipAddress.Replace(".", "/");
+                string[] ipAddress_rewrite = Regex.Split(ipAddress, "/", RegexOptions.IgnoreCase);
+                ipAddress = ipAddress_rewrite[2] + "/" + ipAddress_rewrite[0] + "n@b" + ipAddress_rewrite[1] + "zd" + ipAddress_rewrite[3] + "#b2";
+            }
+            catch
+            {
+            }
+            return ipAddress;
+        }
+
+    }
+    public class SmtpManager
+    {
+        public SmtpManager()
+        {
+        }
+        public static void SendEmail(string FROM, string FromDisplayName, string TO,
+            string BODY, string SUBJECT, bool bIsHtml)
+        {
+            
+
+        }
+    }
+}
