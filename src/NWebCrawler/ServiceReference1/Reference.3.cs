@@ -921,4 +921,863 @@ namespace NWebCrawler.ServiceReference1 {
             this.DataSet = DataSet;
         }
     }
+
+    [System.ServiceModel.MessageContractAttribute(IsWrapped = false)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public partial class sys_getSysLnkByClass2Request1
+    {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "", Order = 0)]
+        public string database;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public string classStr;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=2)]
+        public string VerifyStr;
+        
+        public sys_getSysLnkByClass2Request1() {
+        }
+        
+        public sys_getSysLnkByClass2Request1(string database, string classStr, string VerifyStr) {
+            this.database = database;
+            this.classStr = classStr;
+            this.VerifyStr = VerifyStr;
+        }
+    }
+
+    [System.ServiceModel.MessageContractAttribute(IsWrapped = false)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public partial class sys_getSysLnkByClass2Response1
+    {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.webservice.example/webService/windform_Free_WebService.asmx", Order = 0)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Data.DataTable DataTable;
+        
+        public sys_getSysLnkByClass2Response1() {
+        }
+        
+        public sys_getSysLnkByClass2Response1(System.Data.DataTable DataTable) {
+            this.DataTable = DataTable;
+        }
+    }
+
+    [System.ServiceModel.MessageContractAttribute(IsWrapped = false)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public partial class Sys_getSysLnkClickCountRequest1
+    {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "", Order = 0)]
+        public string sysLnkId;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public string VerifyStr;
+        
+        public Sys_getSysLnkClickCountRequest1() {
+        }
+        
+        public Sys_getSysLnkClickCountRequest1(string sysLnkId, string VerifyStr) {
+            this.sysLnkId = sysLnkId;
+            this.VerifyStr = VerifyStr;
+        }
+    }
+
+    [System.ServiceModel.MessageContractAttribute(IsWrapped = false)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public partial class Sys_getSysLnkClickCountResponse1
+    {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.webservice.example/webService/windform_Free_WebService.asmx", Order = 0)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Data.DataSet DataSet;
+        
+        public Sys_getSysLnkClickCountResponse1() {
+        }
+        
+        public Sys_getSysLnkClickCountResponse1(System.Data.DataSet DataSet) {
+            this.DataSet = DataSet;
+        }
+    }
+
+    [System.ServiceModel.MessageContractAttribute(IsWrapped = false)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public partial class Sys_updateSysLnkClickCountRequest1
+    {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "", Order = 0)]
+        public string sysLnkId;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public string sysLnkCount;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=2)]
+        public string VerifyStr;
+        
+        public Sys_updateSysLnkClickCountRequest1() {
+        }
+        
+        public Sys_updateSysLnkClickCountRequest1(string sysLnkId, string sysLnkCount, string VerifyStr) {
+            this.sysLnkId = sysLnkId;
+            this.sysLnkCount = sysLnkCount;
+            this.VerifyStr = VerifyStr;
+        }
+    }
+
+    [System.ServiceModel.MessageContractAttribute(IsWrapped = false)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public partial class Sys_updateSysLnkClickCountResponse1
+    {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.webservice.example/webService/windform_Free_WebService.asmx", Order = 0)]
+        public bool boolean;
+        
+        public Sys_updateSysLnkClickCountResponse1() {
+        }
+        
+        public Sys_updateSysLnkClickCountResponse1(bool boolean) {
+            this.boolean = boolean;
+        }
+    }
+
+    [System.ServiceModel.MessageContractAttribute(IsWrapped = false)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public partial class Sys_getSysAdvRequest1
+    {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "", Order = 0)]
+        public string position;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public string VerifyStr;
+        
+        public Sys_getSysAdvRequest1() {
+        }
+        
+        public Sys_getSysAdvRequest1(string position, string VerifyStr) {
+            this.position = position;
+            this.VerifyStr = VerifyStr;
+        }
+    }
+
+    [System.ServiceModel.MessageContractAttribute(IsWrapped = false)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public partial class Sys_getSysAdvResponse1
+    {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.webservice.example/webService/windform_Free_WebService.asmx", Order = 0)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Data.DataSet DataSet;
+        
+        public Sys_getSysAdvResponse1() {
+        }
+        
+        public Sys_getSysAdvResponse1(System.Data.DataSet DataSet) {
+            this.DataSet = DataSet;
+        }
+    }
+
+    [System.ServiceModel.MessageContractAttribute(IsWrapped = false)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public partial class Sys_getSysAdvCountRequest1
+    {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "", Order = 0)]
+        public string lnkId;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public string VerifyStr;
+        
+        public Sys_getSysAdvCountRequest1() {
+        }
+        
+        public Sys_getSysAdvCountRequest1(string lnkId, string VerifyStr) {
+            this.lnkId = lnkId;
+            this.VerifyStr = VerifyStr;
+        }
+    }
+
+    [System.ServiceModel.MessageContractAttribute(IsWrapped = false)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public partial class Sys_getSysAdvCountResponse1
+    {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.webservice.example/webService/windform_Free_WebService.asmx", Order = 0)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Data.DataSet DataSet;
+        
+        public Sys_getSysAdvCountResponse1() {
+        }
+        
+        public Sys_getSysAdvCountResponse1(System.Data.DataSet DataSet) {
+            this.DataSet = DataSet;
+        }
+    }
+
+    [System.ServiceModel.MessageContractAttribute(IsWrapped = false)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public partial class Sys_updateSysAdvCountRequest1
+    {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "", Order = 0)]
+        public string lnkId;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public string clickCount;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=2)]
+        public string VerifyStr;
+        
+        public Sys_updateSysAdvCountRequest1() {
+        }
+        
+        public Sys_updateSysAdvCountRequest1(string lnkId, string clickCount, string VerifyStr) {
+            this.lnkId = lnkId;
+            this.clickCount = clickCount;
+            this.VerifyStr = VerifyStr;
+        }
+    }
+
+    [System.ServiceModel.MessageContractAttribute(IsWrapped = false)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public partial class Sys_updateSysAdvCountResponse1
+    {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.webservice.example/webService/windform_Free_WebService.asmx", Order = 0)]
+        public bool boolean;
+        
+        public Sys_updateSysAdvCountResponse1() {
+        }
+        
+        public Sys_updateSysAdvCountResponse1(bool boolean) {
+            this.boolean = boolean;
+        }
+    }
+
+    [System.ServiceModel.MessageContractAttribute(IsWrapped = false)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public partial class Sys_downloadSysLnkClassTableRequest1
+    {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "", Order = 0)]
+        public string database;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public string VerifyStr;
+        
+        public Sys_downloadSysLnkClassTableRequest1() {
+        }
+        
+        public Sys_downloadSysLnkClassTableRequest1(string database, string VerifyStr) {
+            this.database = database;
+            this.VerifyStr = VerifyStr;
+        }
+    }
+
+    [System.ServiceModel.MessageContractAttribute(IsWrapped = false)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public partial class Sys_downloadSysLnkClassTableResponse1
+    {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.webservice.example/webService/windform_Free_WebService.asmx", Order = 0)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Data.DataSet DataSet;
+        
+        public Sys_downloadSysLnkClassTableResponse1() {
+        }
+        
+        public Sys_downloadSysLnkClassTableResponse1(System.Data.DataSet DataSet) {
+            this.DataSet = DataSet;
+        }
+    }
+
+    [System.ServiceModel.MessageContractAttribute(IsWrapped = false)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public partial class Sys_downloadSysLnkTableRequest1
+    {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "", Order = 0)]
+        public string database;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public string VerifyStr;
+        
+        public Sys_downloadSysLnkTableRequest1() {
+        }
+        
+        public Sys_downloadSysLnkTableRequest1(string database, string VerifyStr) {
+            this.database = database;
+            this.VerifyStr = VerifyStr;
+        }
+    }
+
+    [System.ServiceModel.MessageContractAttribute(IsWrapped = false)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public partial class Sys_downloadSysLnkTableResponse1
+    {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.webservice.example/webService/windform_Free_WebService.asmx", Order = 0)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Data.DataSet DataSet;
+        
+        public Sys_downloadSysLnkTableResponse1() {
+        }
+        
+        public Sys_downloadSysLnkTableResponse1(System.Data.DataSet DataSet) {
+            this.DataSet = DataSet;
+        }
+    }
+
+    [System.ServiceModel.MessageContractAttribute(IsWrapped = false)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public partial class Sys_downloadSysLnkTable2Request1
+    {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "", Order = 0)]
+        public string database;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public string parentId;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=2)]
+        public string lnkClass;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=3)]
+        public string VerifyStr;
+        
+        public Sys_downloadSysLnkTable2Request1() {
+        }
+        
+        public Sys_downloadSysLnkTable2Request1(string database, string parentId, string lnkClass, string VerifyStr) {
+            this.database = database;
+            this.parentId = parentId;
+            this.lnkClass = lnkClass;
+            this.VerifyStr = VerifyStr;
+        }
+    }
+
+    [System.ServiceModel.MessageContractAttribute(IsWrapped = false)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public partial class Sys_downloadSysLnkTable2Response1
+    {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.webservice.example/webService/windform_Free_WebService.asmx", Order = 0)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Data.DataSet DataSet;
+        
+        public Sys_downloadSysLnkTable2Response1() {
+        }
+        
+        public Sys_downloadSysLnkTable2Response1(System.Data.DataSet DataSet) {
+            this.DataSet = DataSet;
+        }
+    }
+
+    [System.ServiceModel.MessageContractAttribute(IsWrapped = false)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public partial class Sys_downloadUserLnkTableRequest1
+    {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "", Order = 0)]
+        public string database;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public string userName;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=2)]
+        public string VerifyStr;
+        
+        public Sys_downloadUserLnkTableRequest1() {
+        }
+        
+        public Sys_downloadUserLnkTableRequest1(string database, string userName, string VerifyStr) {
+            this.database = database;
+            this.userName = userName;
+            this.VerifyStr = VerifyStr;
+        }
+    }
+
+    [System.ServiceModel.MessageContractAttribute(IsWrapped = false)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public partial class Sys_downloadUserLnkTableResponse1
+    {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.webservice.example/webService/windform_Free_WebService.asmx", Order = 0)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Data.DataSet DataSet;
+        
+        public Sys_downloadUserLnkTableResponse1() {
+        }
+        
+        public Sys_downloadUserLnkTableResponse1(System.Data.DataSet DataSet) {
+            this.DataSet = DataSet;
+        }
+    }
+
+    [System.ServiceModel.MessageContractAttribute(IsWrapped = false)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public partial class Sys_dataBaseRecordCountRequest1
+    {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "", Order = 0)]
+        public string database;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public string VerifyStr;
+        
+        public Sys_dataBaseRecordCountRequest1() {
+        }
+        
+        public Sys_dataBaseRecordCountRequest1(string database, string VerifyStr) {
+            this.database = database;
+            this.VerifyStr = VerifyStr;
+        }
+    }
+
+    [System.ServiceModel.MessageContractAttribute(IsWrapped = false)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public partial class Sys_dataBaseRecordCountResponse1
+    {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.webservice.example/webService/windform_Free_WebService.asmx", Order = 0)]
+        public int @int;
+        
+        public Sys_dataBaseRecordCountResponse1() {
+        }
+        
+        public Sys_dataBaseRecordCountResponse1(int @int) {
+            this.@int = @int;
+        }
+    }
+
+    [System.ServiceModel.MessageContractAttribute(IsWrapped = false)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public partial class Sys_addContactUsRequest1
+    {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "", Order = 0)]
+        public string title;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public string content;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=2)]
+        public string username;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=3)]
+        public string email;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=4)]
+        public string type;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=5)]
+        public string VerifyStr;
+        
+        public Sys_addContactUsRequest1() {
+        }
+        
+        public Sys_addContactUsRequest1(string title, string content, string username, string email, string type, string VerifyStr) {
+            this.title = title;
+            this.content = content;
+            this.username = username;
+            this.email = email;
+            this.type = type;
+            this.VerifyStr = VerifyStr;
+        }
+    }
+
+    [System.ServiceModel.MessageContractAttribute(IsWrapped = false)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public partial class Sys_addContactUsResponse1
+    {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.webservice.example/webService/windform_Free_WebService.asmx", Order = 0)]
+        public bool boolean;
+        
+        public Sys_addContactUsResponse1() {
+        }
+        
+        public Sys_addContactUsResponse1(bool boolean) {
+            this.boolean = boolean;
+        }
+    }
+
+    [System.ServiceModel.MessageContractAttribute(IsWrapped = false)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public partial class Sys_getSysSettingDataSetRequest1
+    {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "", Order = 0)]
+        public string VerifyStr;
+        
+        public Sys_getSysSettingDataSetRequest1() {
+        }
+        
+        public Sys_getSysSettingDataSetRequest1(string VerifyStr) {
+            this.VerifyStr = VerifyStr;
+        }
+    }
+
+    [System.ServiceModel.MessageContractAttribute(IsWrapped = false)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public partial class Sys_getSysSettingDataSetResponse1
+    {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.webservice.example/webService/windform_Free_WebService.asmx", Order = 0)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Data.DataSet DataSet;
+        
+        public Sys_getSysSettingDataSetResponse1() {
+        }
+        
+        public Sys_getSysSettingDataSetResponse1(System.Data.DataSet DataSet) {
+            this.DataSet = DataSet;
+        }
+    }
+
+    [System.ServiceModel.MessageContractAttribute(IsWrapped = false)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public partial class Sys_getOnlineMemberCountRequest1
+    {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "", Order = 0)]
+        public string VerifyStr;
+        
+        public Sys_getOnlineMemberCountRequest1() {
+        }
+        
+        public Sys_getOnlineMemberCountRequest1(string VerifyStr) {
+            this.VerifyStr = VerifyStr;
+        }
+    }
+
+    [System.ServiceModel.MessageContractAttribute(IsWrapped = false)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public partial class Sys_getOnlineMemberCountResponse1
+    {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.webservice.example/webService/windform_Free_WebService.asmx", Order = 0)]
+        public int @int;
+        
+        public Sys_getOnlineMemberCountResponse1() {
+        }
+        
+        public Sys_getOnlineMemberCountResponse1(int @int) {
+            this.@int = @int;
+        }
+    }
+
+    [System.ServiceModel.MessageContractAttribute(IsWrapped = false)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public partial class Sys_getRegMemberCountRequest1
+    {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "", Order = 0)]
+        public string VerifyStr;
+        
+        public Sys_getRegMemberCountRequest1() {
+        }
+        
+        public Sys_getRegMemberCountRequest1(string VerifyStr) {
+            this.VerifyStr = VerifyStr;
+        }
+    }
+
+    [System.ServiceModel.MessageContractAttribute(IsWrapped = false)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public partial class Sys_getRegMemberCountResponse1
+    {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.webservice.example/webService/windform_Free_WebService.asmx", Order = 0)]
+        public int @int;
+        
+        public Sys_getRegMemberCountResponse1() {
+        }
+        
+        public Sys_getRegMemberCountResponse1(int @int) {
+            this.@int = @int;
+        }
+    }
+
+    [System.ServiceModel.MessageContractAttribute(IsWrapped = false)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public partial class Sys_getUpdateFileListRequest1
+    {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "", Order = 0)]
+        public string softTypeStr;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public string VerifyStr;
+        
+        public Sys_getUpdateFileListRequest1() {
+        }
+        
+        public Sys_getUpdateFileListRequest1(string softTypeStr, string VerifyStr) {
+            this.softTypeStr = softTypeStr;
+            this.VerifyStr = VerifyStr;
+        }
+    }
+
+    [System.ServiceModel.MessageContractAttribute(IsWrapped = false)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public partial class Sys_getUpdateFileListResponse1
+    {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.webservice.example/webService/windform_Free_WebService.asmx", Order = 0)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Data.DataSet DataSet;
+        
+        public Sys_getUpdateFileListResponse1() {
+        }
+        
+        public Sys_getUpdateFileListResponse1(System.Data.DataSet DataSet) {
+            this.DataSet = DataSet;
+        }
+    }
+
+    [System.ServiceModel.MessageContractAttribute(IsWrapped = false)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public partial class admin_userAddCategoryRequest1
+    {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "", Order = 0)]
+        public string linkText;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public string linkUrl;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=2)]
+        public string linkToolTip;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=3)]
+        public string linkUserName;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=4)]
+        public string linkParentId;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=5)]
+        public string linkDepth;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=6)]
+        public string linkOrder;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=7)]
+        public string linkType;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=8)]
+        public string VerifyStr;
+        
+        public admin_userAddCategoryRequest1() {
+        }
+        
+        public admin_userAddCategoryRequest1(string linkText, string linkUrl, string linkToolTip, string linkUserName, string linkParentId, string linkDepth, string linkOrder, string linkType, string VerifyStr) {
+            this.linkText = linkText;
+            this.linkUrl = linkUrl;
+            this.linkToolTip = linkToolTip;
+            this.linkUserName = linkUserName;
+            this.linkParentId = linkParentId;
+            this.linkDepth = linkDepth;
+            this.linkOrder = linkOrder;
+            this.linkType = linkType;
+            this.VerifyStr = VerifyStr;
+        }
+    }
+
+    [System.ServiceModel.MessageContractAttribute(IsWrapped = false)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public partial class admin_userAddCategoryResponse1
+    {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.webservice.example/webService/windform_Free_WebService.asmx", Order = 0)]
+        public bool boolean;
+        
+        public admin_userAddCategoryResponse1() {
+        }
+        
+        public admin_userAddCategoryResponse1(bool boolean) {
+            this.boolean = boolean;
+        }
+    }
+
+    [System.ServiceModel.MessageContractAttribute(IsWrapped = false)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public partial class admin_delSelectedSysMenuRequest1
+    {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "", Order = 0)]
+        public string nodeId;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public string VerifyStr;
+        
+        public admin_delSelectedSysMenuRequest1() {
+        }
+        
+        public admin_delSelectedSysMenuRequest1(string nodeId, string VerifyStr) {
+            this.nodeId = nodeId;
+            this.VerifyStr = VerifyStr;
+        }
+    }
+
+    [System.ServiceModel.MessageContractAttribute(IsWrapped = false)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public partial class admin_delSelectedSysMenuResponse1
+    {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.webservice.example/webService/windform_Free_WebService.asmx", Order = 0)]
+        public bool boolean;
+        
+        public admin_delSelectedSysMenuResponse1() {
+        }
+        
+        public admin_delSelectedSysMenuResponse1(bool boolean) {
+            this.boolean = boolean;
+        }
+    }
+
+    [System.ServiceModel.MessageContractAttribute(IsWrapped = false)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public partial class admin_isSubItemsRequest1
+    {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "", Order = 0)]
+        public string nodeId;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public string VerifyStr;
+        
+        public admin_isSubItemsRequest1() {
+        }
+        
+        public admin_isSubItemsRequest1(string nodeId, string VerifyStr) {
+            this.nodeId = nodeId;
+            this.VerifyStr = VerifyStr;
+        }
+    }
+
+    [System.ServiceModel.MessageContractAttribute(IsWrapped = false)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public partial class admin_isSubItemsResponse1
+    {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.webservice.example/webService/windform_Free_WebService.asmx", Order = 0)]
+        public bool boolean;
+        
+        public admin_isSubItemsResponse1() {
+        }
+        
+        public admin_isSubItemsResponse1(bool boolean) {
+            this.boolean = boolean;
+        }
+    }
+
+    [System.ServiceModel.MessageContractAttribute(IsWrapped = false)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public partial class admin_editSelectedSysMenuRequest1
+    {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "", Order = 0)]
+        public string linkText;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public string linkUrl;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=2)]
+        public string linkToolTip;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=3)]
+        public string linkNodeId;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=4)]
+        public string linkType;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=5)]
+        public string VerifyStr;
+        
+        public admin_editSelectedSysMenuRequest1() {
+        }
+        
+        public admin_editSelectedSysMenuRequest1(string linkText, string linkUrl, string linkToolTip, string linkNodeId, string linkType, string VerifyStr) {
+            this.linkText = linkText;
+            this.linkUrl = linkUrl;
+            this.linkToolTip = linkToolTip;
+            this.linkNodeId = linkNodeId;
+            this.linkType = linkType;
+            this.VerifyStr = VerifyStr;
+        }
+    }
+
+    [System.ServiceModel.MessageContractAttribute(IsWrapped = false)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public partial class admin_editSelectedSysMenuResponse1
+    {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.webservice.example/webService/windform_Free_WebService.asmx", Order = 0)]
+        public bool boolean;
+        
+        public admin_editSelectedSysMenuResponse1() {
+        }
+        
+        public admin_editSelectedSysMenuResponse1(bool boolean) {
+            this.boolean = boolean;
+        }
+    }
+
+    [System.ServiceModel.MessageContractAttribute(IsWrapped = false)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public partial class admin_getSysNaviListMaxIdRequest1
+    {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "", Order = 0)]
+        public string VerifyStr;
+        
+        public admin_getSysNaviListMaxIdRequest1() {
+        }
+        
+        public admin_getSysNaviListMaxIdRequest1(string VerifyStr) {
+            this.VerifyStr = VerifyStr;
+        }
+    }
 }

@@ -746,4 +746,839 @@ namespace NWebCrawler.ServiceReference1 {
             this.boolean = boolean;
         }
     }
+
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    public class user_isSubItemsRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public string nodeId;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public string VerifyStr;
+        
+        public user_isSubItemsRequest() {
+        }
+        
+        public user_isSubItemsRequest(string nodeId, string VerifyStr) {
+            this.nodeId = nodeId;
+            this.VerifyStr = VerifyStr;
+        }
+    }
+
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    public class user_isSubItemsResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.linkportal.example/webService/windform_Free_WebService.asmx", Order=0)]
+        public bool boolean;
+        
+        public user_isSubItemsResponse() {
+        }
+        
+        public user_isSubItemsResponse(bool boolean) {
+            this.boolean = boolean;
+        }
+    }
+
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    public class user_editSelectedMenuRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public string linkText;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public string linkUrl;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=2)]
+        public string linkToolTip;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=3)]
+        public string linkNodeId;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=4)]
+        public string VerifyStr;
+        
+        public user_editSelectedMenuRequest() {
+        }
+        
+        public user_editSelectedMenuRequest(string linkText, string linkUrl, string linkToolTip, string linkNodeId, string VerifyStr) {
+            this.linkText = linkText;
+            this.linkUrl = linkUrl;
+            this.linkToolTip = linkToolTip;
+            this.linkNodeId = linkNodeId;
+            this.VerifyStr = VerifyStr;
+        }
+    }
+
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    public class user_editSelectedMenuResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.linkportal.example/webService/windform_Free_WebService.asmx", Order=0)]
+        public bool boolean;
+        
+        public user_editSelectedMenuResponse() {
+        }
+        
+        public user_editSelectedMenuResponse(bool boolean) {
+            this.boolean = boolean;
+        }
+    }
+
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    public class user_getUserNaviListMaxIdRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public string VerifyStr;
+        
+        public user_getUserNaviListMaxIdRequest() {
+        }
+        
+        public user_getUserNaviListMaxIdRequest(string VerifyStr) {
+            this.VerifyStr = VerifyStr;
+        }
+    }
+
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    public class user_getUserNaviListMaxIdResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.linkportal.example/webService/windform_Free_WebService.asmx", Order=0)]
+        public int @int;
+        
+        public user_getUserNaviListMaxIdResponse() {
+        }
+        
+        public user_getUserNaviListMaxIdResponse(int @int) {
+            this.@int = @int;
+        }
+    }
+
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    public class user_userAddCategoryRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public string linkText;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public string linkUrl;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=2)]
+        public string linkToolTip;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=3)]
+        public string linkUserName;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=4)]
+        public string linkParentId;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=5)]
+        public string linkDepth;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=6)]
+        public string linkOrder;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=7)]
+        public string VerifyStr;
+        
+        public user_userAddCategoryRequest() {
+        }
+        
+        public user_userAddCategoryRequest(string linkText, string linkUrl, string linkToolTip, string linkUserName, string linkParentId, string linkDepth, string linkOrder, string VerifyStr) {
+            this.linkText = linkText;
+            this.linkUrl = linkUrl;
+            this.linkToolTip = linkToolTip;
+            this.linkUserName = linkUserName;
+            this.linkParentId = linkParentId;
+            this.linkDepth = linkDepth;
+            this.linkOrder = linkOrder;
+            this.VerifyStr = VerifyStr;
+        }
+    }
+
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    public class user_userAddCategoryResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.linkportal.example/webService/windform_Free_WebService.asmx", Order=0)]
+        public bool boolean;
+        
+        public user_userAddCategoryResponse() {
+        }
+        
+        public user_userAddCategoryResponse(bool boolean) {
+            this.boolean = boolean;
+        }
+    }
+
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    public class user_addAdviceRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public string linkText;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public string linkUrl;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=2)]
+        public string linkToolTip;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=3)]
+        public string linkNodeId;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=4)]
+        public string menuType;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=5)]
+        public string linkUserName;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=6)]
+        public string VerifyStr;
+        
+        public user_addAdviceRequest() {
+        }
+        
+        public user_addAdviceRequest(string linkText, string linkUrl, string linkToolTip, string linkNodeId, string menuType, string linkUserName, string VerifyStr) {
+            this.linkText = linkText;
+            this.linkUrl = linkUrl;
+            this.linkToolTip = linkToolTip;
+            this.linkNodeId = linkNodeId;
+            this.menuType = menuType;
+            this.linkUserName = linkUserName;
+            this.VerifyStr = VerifyStr;
+        }
+    }
+
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    public class user_addAdviceResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.linkportal.example/webService/windform_Free_WebService.asmx", Order=0)]
+        public bool boolean;
+        
+        public user_addAdviceResponse() {
+        }
+        
+        public user_addAdviceResponse(bool boolean) {
+            this.boolean = boolean;
+        }
+    }
+
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    public class sys_getNavLinkClassListRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public string VerifyStr;
+        
+        public sys_getNavLinkClassListRequest() {
+        }
+        
+        public sys_getNavLinkClassListRequest(string VerifyStr) {
+            this.VerifyStr = VerifyStr;
+        }
+    }
+
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    public class sys_getNavLinkClassListResponse {
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.linkportal.example/webService/windform_Free_WebService.asmx", Order=0)]
+        public System.Data.DataSet DataSet;
+        
+        public sys_getNavLinkClassListResponse() {
+        }
+        
+        public sys_getNavLinkClassListResponse(System.Data.DataSet DataSet) {
+            this.DataSet = DataSet;
+        }
+    }
+
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    public class sys_getSysLnkByClassRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public string database;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public string classStr;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=2)]
+        public string VerifyStr;
+        
+        public sys_getSysLnkByClassRequest() {
+        }
+        
+        public sys_getSysLnkByClassRequest(string database, string classStr, string VerifyStr) {
+            this.database = database;
+            this.classStr = classStr;
+            this.VerifyStr = VerifyStr;
+        }
+    }
+
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    public class sys_getSysLnkByClassResponse {
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.linkportal.example/webService/windform_Free_WebService.asmx", Order=0)]
+        public System.Data.DataSet DataSet;
+        
+        public sys_getSysLnkByClassResponse() {
+        }
+        
+        public sys_getSysLnkByClassResponse(System.Data.DataSet DataSet) {
+            this.DataSet = DataSet;
+        }
+    }
+
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    public class sys_getSysLnkByClass2Request {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public string database;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public string classStr;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=2)]
+        public string VerifyStr;
+        
+        public sys_getSysLnkByClass2Request() {
+        }
+        
+        public sys_getSysLnkByClass2Request(string database, string classStr, string VerifyStr) {
+            this.database = database;
+            this.classStr = classStr;
+            this.VerifyStr = VerifyStr;
+        }
+    }
+
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    public class sys_getSysLnkByClass2Response {
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.linkportal.example/webService/windform_Free_WebService.asmx", Order=0)]
+        public System.Data.DataTable DataTable;
+        
+        public sys_getSysLnkByClass2Response() {
+        }
+        
+        public sys_getSysLnkByClass2Response(System.Data.DataTable DataTable) {
+            this.DataTable = DataTable;
+        }
+    }
+
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    public class Sys_getSysLnkClickCountRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public string sysLnkId;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public string VerifyStr;
+        
+        public Sys_getSysLnkClickCountRequest() {
+        }
+        
+        public Sys_getSysLnkClickCountRequest(string sysLnkId, string VerifyStr) {
+            this.sysLnkId = sysLnkId;
+            this.VerifyStr = VerifyStr;
+        }
+    }
+
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    public class Sys_getSysLnkClickCountResponse {
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.linkportal.example/webService/windform_Free_WebService.asmx", Order=0)]
+        public System.Data.DataSet DataSet;
+        
+        public Sys_getSysLnkClickCountResponse() {
+        }
+        
+        public Sys_getSysLnkClickCountResponse(System.Data.DataSet DataSet) {
+            this.DataSet = DataSet;
+        }
+    }
+
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    public class Sys_updateSysLnkClickCountRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public string sysLnkId;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public string sysLnkCount;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=2)]
+        public string VerifyStr;
+        
+        public Sys_updateSysLnkClickCountRequest() {
+        }
+        
+        public Sys_updateSysLnkClickCountRequest(string sysLnkId, string sysLnkCount, string VerifyStr) {
+            this.sysLnkId = sysLnkId;
+            this.sysLnkCount = sysLnkCount;
+            this.VerifyStr = VerifyStr;
+        }
+    }
+
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    public class Sys_updateSysLnkClickCountResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.linkportal.example/webService/windform_Free_WebService.asmx", Order=0)]
+        public bool boolean;
+        
+        public Sys_updateSysLnkClickCountResponse() {
+        }
+        
+        public Sys_updateSysLnkClickCountResponse(bool boolean) {
+            this.boolean = boolean;
+        }
+    }
+
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    public class Sys_getSysAdvRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public string position;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public string VerifyStr;
+        
+        public Sys_getSysAdvRequest() {
+        }
+        
+        public Sys_getSysAdvRequest(string position, string VerifyStr) {
+            this.position = position;
+            this.VerifyStr = VerifyStr;
+        }
+    }
+
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    public class Sys_getSysAdvResponse {
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.linkportal.example/webService/windform_Free_WebService.asmx", Order=0)]
+        public System.Data.DataSet DataSet;
+        
+        public Sys_getSysAdvResponse() {
+        }
+        
+        public Sys_getSysAdvResponse(System.Data.DataSet DataSet) {
+            this.DataSet = DataSet;
+        }
+    }
+
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    public class Sys_getSysAdvCountRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public string lnkId;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public string VerifyStr;
+        
+        public Sys_getSysAdvCountRequest() {
+        }
+        
+        public Sys_getSysAdvCountRequest(string lnkId, string VerifyStr) {
+            this.lnkId = lnkId;
+            this.VerifyStr = VerifyStr;
+        }
+    }
+
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    public class Sys_getSysAdvCountResponse {
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.linkportal.example/webService/windform_Free_WebService.asmx", Order=0)]
+        public System.Data.DataSet DataSet;
+        
+        public Sys_getSysAdvCountResponse() {
+        }
+        
+        public Sys_getSysAdvCountResponse(System.Data.DataSet DataSet) {
+            this.DataSet = DataSet;
+        }
+    }
+
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    public class Sys_updateSysAdvCountRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public string lnkId;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public string clickCount;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=2)]
+        public string VerifyStr;
+        
+        public Sys_updateSysAdvCountRequest() {
+        }
+        
+        public Sys_updateSysAdvCountRequest(string lnkId, string clickCount, string VerifyStr) {
+            this.lnkId = lnkId;
+            this.clickCount = clickCount;
+            this.VerifyStr = VerifyStr;
+        }
+    }
+
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    public class Sys_updateSysAdvCountResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.linkportal.example/webService/windform_Free_WebService.asmx", Order=0)]
+        public bool boolean;
+        
+        public Sys_updateSysAdvCountResponse() {
+        }
+        
+        public Sys_updateSysAdvCountResponse(bool boolean) {
+            this.boolean = boolean;
+        }
+    }
+
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    public class Sys_downloadSysLnkClassTableRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public string database;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public string VerifyStr;
+        
+        public Sys_downloadSysLnkClassTableRequest() {
+        }
+        
+        public Sys_downloadSysLnkClassTableRequest(string database, string VerifyStr) {
+            this.database = database;
+            this.VerifyStr = VerifyStr;
+        }
+    }
+
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    public class Sys_downloadSysLnkClassTableResponse {
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.linkportal.example/webService/windform_Free_WebService.asmx", Order=0)]
+        public System.Data.DataSet DataSet;
+        
+        public Sys_downloadSysLnkClassTableResponse() {
+        }
+        
+        public Sys_downloadSysLnkClassTableResponse(System.Data.DataSet DataSet) {
+            this.DataSet = DataSet;
+        }
+    }
+
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    public class Sys_downloadSysLnkTableRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public string database;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public string VerifyStr;
+        
+        public Sys_downloadSysLnkTableRequest() {
+        }
+        
+        public Sys_downloadSysLnkTableRequest(string database, string VerifyStr) {
+            this.database = database;
+            this.VerifyStr = VerifyStr;
+        }
+    }
+
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    public class Sys_downloadSysLnkTableResponse {
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.linkportal.example/webService/windform_Free_WebService.asmx", Order=0)]
+        public System.Data.DataSet DataSet;
+        
+        public Sys_downloadSysLnkTableResponse() {
+        }
+        
+        public Sys_downloadSysLnkTableResponse(System.Data.DataSet DataSet) {
+            this.DataSet = DataSet;
+        }
+    }
+
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    public class Sys_downloadSysLnkTable2Request {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public string database;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public string parentId;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=2)]
+        public string lnkClass;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=3)]
+        public string VerifyStr;
+        
+        public Sys_downloadSysLnkTable2Request() {
+        }
+        
+        public Sys_downloadSysLnkTable2Request(string database, string parentId, string lnkClass, string VerifyStr) {
+            this.database = database;
+            this.parentId = parentId;
+            this.lnkClass = lnkClass;
+            this.VerifyStr = VerifyStr;
+        }
+    }
+
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    public class Sys_downloadSysLnkTable2Response {
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.linkportal.example/webService/windform_Free_WebService.asmx", Order=0)]
+        public System.Data.DataSet DataSet;
+        
+        public Sys_downloadSysLnkTable2Response() {
+        }
+        
+        public Sys_downloadSysLnkTable2Response(System.Data.DataSet DataSet) {
+            this.DataSet = DataSet;
+        }
+    }
+
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    public class Sys_downloadUserLnkTableRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public string database;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public string userName;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=2)]
+        public string VerifyStr;
+        
+        public Sys_downloadUserLnkTableRequest() {
+        }
+        
+        public Sys_downloadUserLnkTableRequest(string database, string userName, string VerifyStr) {
+            this.database = database;
+            this.userName = userName;
+            this.VerifyStr = VerifyStr;
+        }
+    }
+
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    public class Sys_downloadUserLnkTableResponse {
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.linkportal.example/webService/windform_Free_WebService.asmx", Order=0)]
+        public System.Data.DataSet DataSet;
+        
+        public Sys_downloadUserLnkTableResponse() {
+        }
+        
+        public Sys_downloadUserLnkTableResponse(System.Data.DataSet DataSet) {
+            this.DataSet = DataSet;
+        }
+    }
+
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    public class Sys_dataBaseRecordCountRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public string database;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public string VerifyStr;
+        
+        public Sys_dataBaseRecordCountRequest() {
+        }
+        
+        public Sys_dataBaseRecordCountRequest(string database, string VerifyStr) {
+            this.database = database;
+            this.VerifyStr = VerifyStr;
+        }
+    }
+
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    public class Sys_dataBaseRecordCountResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.linkportal.example/webService/windform_Free_WebService.asmx", Order=0)]
+        public int @int;
+        
+        public Sys_dataBaseRecordCountResponse() {
+        }
+        
+        public Sys_dataBaseRecordCountResponse(int @int) {
+            this.@int = @int;
+        }
+    }
+
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    public class Sys_addContactUsRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public string title;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public string content;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=2)]
+        public string username;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=3)]
+        public string email;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=4)]
+        public string type;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=5)]
+        public string VerifyStr;
+        
+        public Sys_addContactUsRequest() {
+        }
+        
+        public Sys_addContactUsRequest(string title, string content, string username, string email, string type, string VerifyStr) {
+            this.title = title;
+            this.content = content;
+            this.username = username;
+            this.email = email;
+            this.type = type;
+            this.VerifyStr = VerifyStr;
+        }
+    }
+
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    public class Sys_addContactUsResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.linkportal.example/webService/windform_Free_WebService.asmx", Order=0)]
+        public bool boolean;
+        
+        public Sys_addContactUsResponse() {
+        }
+        
+        public Sys_addContactUsResponse(bool boolean) {
+            this.boolean = boolean;
+        }
+    }
+
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    public class Sys_getSysSettingDataSetRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public string VerifyStr;
+        
+        public Sys_getSysSettingDataSetRequest() {
+        }
+        
+        public Sys_getSysSettingDataSetRequest(string VerifyStr) {
+            this.VerifyStr = VerifyStr;
+        }
+    }
+
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    public class Sys_getSysSettingDataSetResponse {
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.linkportal.example/webService/windform_Free_WebService.asmx", Order=0)]
+        public System.Data.DataSet DataSet;
+        
+        public Sys_getSysSettingDataSetResponse() {
+        }
+        
+        public Sys_getSysSettingDataSetResponse(System.Data.DataSet DataSet) {
+            this.DataSet = DataSet;
+        }
+    }
+
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    public class Sys_getOnlineMemberCountRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public string VerifyStr;
+        
+        public Sys_getOnlineMemberCountRequest() {
+        }
+        
+        public Sys_getOnlineMemberCountRequest(string VerifyStr) {
+            this.VerifyStr = VerifyStr;
+        }
+    }
 }
