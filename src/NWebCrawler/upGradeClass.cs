@@ -94,7 +94,7 @@ namespace NWebCrawler
         {
             string butTitle = BugTitle;
             string bugDetail = ButDetail;
-            string bugUserName = Settings.loginUserName;
+            string bugUserName = Properties.Settings.Default.loginUserName;
             string excuteFile = System.IO.Path.GetFileName(System.Windows.Forms.Application.ExecutablePath);
             string verifyStr = localInfo.IpAdd_rewrite();
             bugReport.sendNewBugReort(butTitle, bugDetail, bugUserName, excuteFile, verifyStr);    

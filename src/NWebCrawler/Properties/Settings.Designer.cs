@@ -12,5 +12,17 @@ namespace NWebCrawler.Properties {
         
         public Settings() {
         }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string loginUserName {
+            get {
+                return ((string)(this["loginUserName"]));
+            }
+            set {
+                this["loginUserName"] = value;
+            }
+        }
     }
 }
