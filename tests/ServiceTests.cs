@@ -3,6 +3,7 @@ using System.Configuration;
 using System.IO;
 using System.Linq;
 using System.Net.NetworkInformation;
+using System.Reflection;
 using System.Windows.Forms;
 using Microsoft.VisualStudio.TestTools.UnitTesting;
 
@@ -18,6 +19,23 @@ namespace NWebCrawler
     {
         static readonly string UpdateRoot = ConfigurationManager.AppSettings["WebServiceUpdateRoot"];
         static readonly string BugLog = ConfigurationManager.AppSettings["WebServiceBugLog"];
+
+        /// <summary>
+        /// Mono's WCF finds the configured contract by reading the types of each loaded assembly, and the
+        /// first time fails on the test platform's MSBuild hook (its Microsoft.Build.Utilities.Core 15.1 is
+        /// not here), which it skips afterwards: the first client is made here, not in a test.
+        /// </summary>
+        [ClassInitialize]
+        public static void PassMonosFirstContractLookup(TestContext context)
+        {
+            try
+            {
+                new ServiceReference1.winform_Free_WebServiceSoapClient();
+            }
+            catch (ReflectionTypeLoadException)
+            {
+            }
+        }
 
         [TestMethod]
         public void IpAdd_rewriteRewritesTheLoopbackAddress()
