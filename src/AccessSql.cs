@@ -38,9 +38,9 @@ class AccessSql
     public bool dataBaseRecordCount(string dataBase)
     {
         OleDbParameter[] parameters = {};
-        // This runs through ExecuteNonqueryBool, so the caller gets that method's bool rather than
-        // the number of rows counted.
-        return DBhelper.ExecuteNonqueryBool("select count(*) from " + dataBase, parameters);
+        // True when the table holds at least one row, read from the count that the query selects.
+        DataSet ds = DBhelper.ExecuteDataSet("select count(*) from " + dataBase, parameters);
+        return Convert.ToInt32(ds.Tables[0].Rows[0][0]) > 0;
 
     }
 
@@ -246,9 +246,9 @@ class AccessSql
 			
 				};
 
-        // The table parentMenu is fixed here and only MenuUrl is compared; the bool comes from
-        // ExecuteNonqueryBool, not from Exists.
-        return DBhelper.ExecuteNonqueryBool("select * from parentMenu where menuUrl=@menuUrl", parameters);
+        // The table parentMenu is fixed here and only MenuUrl is compared; true when such a row
+        // exists.
+        return DBhelper.Exists("select * from parentMenu where menuUrl=@menuUrl", parameters);
 
     }
     #endregion
@@ -468,8 +468,8 @@ class AccessSql
 				new OleDbParameter("@website",  (object)favoriteUrl ?? DBNull.Value)
 			};
 
-        // Runs a select, not a change, through ExecuteNonqueryBool and returns its bool unchanged.
-        return DBhelper.ExecuteNonqueryBool("select * from sysFavorite where website = @website", parameters);
+        // True when a favourite with this URL exists.
+        return DBhelper.Exists("select * from sysFavorite where website = @website", parameters);
 
     }
     #endregion
@@ -535,7 +535,7 @@ class AccessSql
 				new OleDbParameter("@filterType",  (object)filterType ?? DBNull.Value)
 			};
 
-        return DBhelper.ExecuteNonqueryBool("select * from sysFilterSetting where filter = @filter and filterType=@filterType", parameters);
+        return DBhelper.Exists("select * from sysFilterSetting where filter = @filter and filterType=@filterType", parameters);
 
     }
     #endregion
