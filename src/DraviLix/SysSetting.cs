@@ -68,6 +68,8 @@ namespace DraviLix
                 
 
             }
+            // Closing releases Setting.xml, so writeSysSetting can write it again in this program.
+            reader.Close();
         }
 
         public void writeSysSetting()

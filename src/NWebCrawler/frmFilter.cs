@@ -192,11 +192,19 @@ namespace NWebCrawler
                 }
 
 
+                // A duplicate leaves filterType empty: nothing is written or reported, and its note
+                // shows.
+                if (filterType == "")
+                {
+                    lblNote.Visible = true;
+                }
                 // The database write comes after the list update; only when it reports success are
-                // listeners told, the text box cleared and focus returned for the next entry.
-                if (acesSql.addNewFilter(txtAddNewFilter.Text.Trim(), filterType))
+                // listeners told, the note hidden, the text box cleared and focus returned for the
+                // next entry.
+                else if (acesSql.addNewFilter(txtAddNewFilter.Text.Trim(), filterType))
                 {
                     addFilterUrlEvent(txtAddNewFilter.Text.Trim(), true);
+                    lblNote.Visible = false;
                     txtAddNewFilter.Text = "";
 
                     this.txtAddNewFilter.Focus();
