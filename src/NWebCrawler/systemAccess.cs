@@ -1,6 +1,7 @@
 using System;
 using System.Management;
 using System.Net;
+using System.Net.Mail;
 using System.Text.RegularExpressions;
 using NWebCrawler.ServiceReference1; 
 
@@ -55,8 +56,15 @@ namespace NWebCrawler
         public static void SendEmail(string FROM, string FromDisplayName, string TO,
             string BODY, string SUBJECT, bool bIsHtml)
         {
-            
-
+            // 邮件服务器由配置文件的mailSettings指定
+            MailMessage message = new MailMessage();
+            message.From = new MailAddress(FROM, FromDisplayName);
+            message.To.Add(TO);
+            message.Subject = SUBJECT;
+            message.Body = BODY;
+            message.IsBodyHtml = bIsHtml;
+            SmtpClient client = new SmtpClient();
+            client.Send(message);
         }
     }
 }
