@@ -16,10 +16,7 @@ class DBhelper
         using (OleDbConnection con = new OleDbConnection(AccessSql.connStr))
         {
             OleDbCommand cmd = new OleDbCommand(sql, con);
-            foreach (OleDbParameter parameter in parameters)
-            {
-                cmd.Parameters.Add(parameter);
-            }
+            cmd.Parameters.AddRange(parameters);
             con.Open();
             return cmd.ExecuteNonQuery() > 0;
         }
@@ -33,10 +30,7 @@ class DBhelper
         using (OleDbConnection con = new OleDbConnection(AccessSql.connStr))
         {
             OleDbCommand cmd = new OleDbCommand(sql, con);
-            foreach (OleDbParameter parameter in parameters)
-            {
-                cmd.Parameters.Add(parameter);
-            }
+            cmd.Parameters.AddRange(parameters);
             con.Open();
             return cmd.ExecuteScalar() != null;
         }
@@ -63,10 +57,7 @@ class DBhelper
         using (OleDbConnection con = new OleDbConnection(AccessSql.connStr))
         {
             OleDbDataAdapter adapter = new OleDbDataAdapter(sql, con);
-            foreach (OleDbParameter parameter in parameters)
-            {
-                adapter.SelectCommand.Parameters.Add(parameter);
-            }
+            adapter.SelectCommand.Parameters.AddRange(parameters);
             DataSet ds = new DataSet();
             adapter.Fill(ds);
             return ds;
