@@ -37,6 +37,16 @@ namespace NWebCrawler
             }
         }
 
+        /// <summary>
+        /// The dialog tests leave WinForms' synchronization context on the test thread, where Mono's
+        /// WCF client would wait for a message loop that doesn't run until its call times out.
+        /// </summary>
+        [TestInitialize]
+        public void LeaveTheFormsSynchronizationContext()
+        {
+            System.Threading.SynchronizationContext.SetSynchronizationContext(null);
+        }
+
         [TestMethod]
         public void IpAdd_rewriteRewritesTheLoopbackAddress()
         {
