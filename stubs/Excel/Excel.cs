@@ -56,7 +56,7 @@ namespace Microsoft.Office.Interop.Excel
 
         public Range get_Range(object cell1, object cell2)
         {
-            return new Range(((Range)cell1).Sheet, ((Range)cell1).Row, ((Range)cell1).Column);
+            return ((Range)cell1).Sheet.get_Range(cell1, cell2);
         }
 
         public void Quit()
