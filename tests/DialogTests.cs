@@ -67,6 +67,15 @@ namespace NWebCrawler
         }
 
         [TestMethod]
+        public void StoredRulesLoadIntoTheCrawlersFilterSet()
+        {
+            common.sysFilterSetting.Clear();
+            new frmFilter().loadSysFilterSettingToHashSet();
+            CollectionAssert.Contains(new List<string>(common.sysFilterSetting), "alibaba.com");
+            Assert.IsFalse(common.sysFilter("http://www.alibaba.com/trade"));
+        }
+
+        [TestMethod]
         public void CategoryDialogReportsTrimmedChildAndEdit()
         {
             string added = null;

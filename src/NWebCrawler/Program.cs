@@ -6,7 +6,7 @@ namespace NWebCrawler
     static class Program
     {
         /// <summary>
-        /// 应用程序的主入口点：打开过滤设置，报告的过滤规则同步到common.sysFilterSetting
+        /// 应用程序的主入口点：已存的过滤规则载入common.sysFilterSetting，打开过滤设置，报告的过滤规则同步到该集合
         /// </summary>
         [STAThread]
         static void Main()
@@ -15,6 +15,7 @@ namespace NWebCrawler
             Application.SetCompatibleTextRenderingDefault(false);
             frmFilter filterForm = new frmFilter();
             filterForm.addFilterUrlEvent += new frmFilter.addFilterDelegate(filterForm_addFilterUrlEvent);
+            filterForm.loadSysFilterSettingToHashSet();
             Application.Run(filterForm);
         }
 

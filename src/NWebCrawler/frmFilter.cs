@@ -300,9 +300,16 @@ namespace NWebCrawler
             }
         }
 
+        /// <summary>
+        /// Adds every stored rule to common.sysFilterSetting, the set that common.sysFilter checks.
+        /// </summary>
         public void loadSysFilterSettingToHashSet()
         {
-            acesSql.getFilter();
+            DataSet ds = acesSql.getFilter();
+            foreach (DataRow dr in ds.Tables["sysFilterSetting"].Rows)
+            {
+                common.sysFilterSetting.Add(dr["filter"].ToString());
+            }
         }
 
         /// <summary>
