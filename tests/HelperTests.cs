@@ -86,6 +86,13 @@ namespace NWebCrawler
             Assert.AreEqual("3", PubClass.txtSearchPageDelay);
             Assert.IsFalse(PubClass.rdoInteliSearch);
             Assert.IsTrue(PubClass.rdoFilterSameUrl);
+
+            // A malformed file fails the load, and the file can still be saved over afterwards.
+            File.WriteAllText("Setting.xml", "<Parameters><Wrong/></Parameters>");
+            Assert.ThrowsException<System.Xml.XmlException>(() => setting.LoadXmlData());
+            setting.writeSysSetting();
+            setting.LoadXmlData();
+            Assert.AreEqual("http://second.example/", PubClass.txtDefaultUrl);
         }
     }
 }

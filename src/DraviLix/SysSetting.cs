@@ -15,61 +15,63 @@ namespace DraviLix
 
         public void LoadXmlData()
         {
-            XmlReader reader = XmlReader.Create("Setting.xml");
-
-            // Read moves onto the first node, which is the XML declaration if there is one; the
-            // ReadStartElement after it skips ahead to the first content node by itself.
-            reader.Read();
-            // Every ReadStartElement checks the element name and throws XmlException on a
-            // mismatch. A missing, extra or reordered element therefore stops the load partway,
-            // and the fields read before that point stay set.
-            reader.ReadStartElement("Parameters");
-            // If Parameters has no child element, nothing below runs and PubClass keeps its
-            // previous values.
-            if (reader.IsStartElement())
+            // Disposing the reader releases Setting.xml, also when the load throws, so
+            // writeSysSetting can write it again in this program.
+            using (XmlReader reader = XmlReader.Create("Setting.xml"))
             {
-                reader.ReadStartElement("StartPage");
-                PubClass.txtDefaultUrl = reader.ReadString();
-                reader.ReadEndElement();
-                reader.ReadStartElement("Engine");
-                reader.ReadStartElement("chkManualPage");
-                // Boolean.Parse ignores case, so the lowercase true and false written by
-                // writeSysSetting parse; any other text throws FormatException.
-                PubClass.chkManualPage = Boolean.Parse(reader.ReadString());
-                reader.ReadEndElement();
-                reader.ReadStartElement("txtSearchToEndPage");
-                PubClass.txtSearchToEndPage = reader.ReadString();
-                reader.ReadEndElement();
-                reader.ReadStartElement("txtSearchPageDelay");
-                PubClass.txtSearchPageDelay = reader.ReadString();
-                reader.ReadEndElement();
-                // This ReadEndElement closes the Engine group; the matching calls below close
-                // PageSearch and EmailFilter.
-                reader.ReadEndElement();
-                reader.ReadStartElement("PageSearch");
-                reader.ReadStartElement("rdoInteliSearch");
-                PubClass.rdoInteliSearch = Boolean.Parse(reader.ReadString());
-                reader.ReadEndElement();
-                reader.ReadStartElement("rdoDetailSearch");
-                PubClass.rdoDetailSearch = Boolean.Parse(reader.ReadString());
-                reader.ReadEndElement();
-                reader.ReadEndElement();
-                reader.ReadStartElement("EmailFilter");
-                reader.ReadStartElement("chkAutoFilter");
-                PubClass.chkAutoFilter = Boolean.Parse(reader.ReadString());
-                reader.ReadEndElement();
-                reader.ReadStartElement("rdoFilterSameEmail");
-                PubClass.rdoFilterSameEmail = Boolean.Parse(reader.ReadString());
-                reader.ReadEndElement();
-                reader.ReadStartElement("rdoFilterSameUrl");
-                PubClass.rdoFilterSameUrl = Boolean.Parse(reader.ReadString());
-                reader.ReadEndElement();
-                reader.ReadEndElement();
+
+                // Read moves onto the first node, which is the XML declaration if there is one; the
+                // ReadStartElement after it skips ahead to the first content node by itself.
+                reader.Read();
+                // Every ReadStartElement checks the element name and throws XmlException on a
+                // mismatch. A missing, extra or reordered element therefore stops the load partway,
+                // and the fields read before that point stay set.
+                reader.ReadStartElement("Parameters");
+                // If Parameters has no child element, nothing below runs and PubClass keeps its
+                // previous values.
+                if (reader.IsStartElement())
+                {
+                    reader.ReadStartElement("StartPage");
+                    PubClass.txtDefaultUrl = reader.ReadString();
+                    reader.ReadEndElement();
+                    reader.ReadStartElement("Engine");
+                    reader.ReadStartElement("chkManualPage");
+                    // Boolean.Parse ignores case, so the lowercase true and false written by
+                    // writeSysSetting parse; any other text throws FormatException.
+                    PubClass.chkManualPage = Boolean.Parse(reader.ReadString());
+                    reader.ReadEndElement();
+                    reader.ReadStartElement("txtSearchToEndPage");
+                    PubClass.txtSearchToEndPage = reader.ReadString();
+                    reader.ReadEndElement();
+                    reader.ReadStartElement("txtSearchPageDelay");
+                    PubClass.txtSearchPageDelay = reader.ReadString();
+                    reader.ReadEndElement();
+                    // This ReadEndElement closes the Engine group; the matching calls below close
+                    // PageSearch and EmailFilter.
+                    reader.ReadEndElement();
+                    reader.ReadStartElement("PageSearch");
+                    reader.ReadStartElement("rdoInteliSearch");
+                    PubClass.rdoInteliSearch = Boolean.Parse(reader.ReadString());
+                    reader.ReadEndElement();
+                    reader.ReadStartElement("rdoDetailSearch");
+                    PubClass.rdoDetailSearch = Boolean.Parse(reader.ReadString());
+                    reader.ReadEndElement();
+                    reader.ReadEndElement();
+                    reader.ReadStartElement("EmailFilter");
+                    reader.ReadStartElement("chkAutoFilter");
+                    PubClass.chkAutoFilter = Boolean.Parse(reader.ReadString());
+                    reader.ReadEndElement();
+                    reader.ReadStartElement("rdoFilterSameEmail");
+                    PubClass.rdoFilterSameEmail = Boolean.Parse(reader.ReadString());
+                    reader.ReadEndElement();
+                    reader.ReadStartElement("rdoFilterSameUrl");
+                    PubClass.rdoFilterSameUrl = Boolean.Parse(reader.ReadString());
+                    reader.ReadEndElement();
+                    reader.ReadEndElement();
                 
 
+                }
             }
-            // Closing releases Setting.xml, so writeSysSetting can write it again in this program.
-            reader.Close();
         }
 
         public void writeSysSetting()
