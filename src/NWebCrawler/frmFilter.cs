@@ -115,7 +115,7 @@ namespace NWebCrawler
 
         private void btnAddNewFilter_Click(object sender, EventArgs e)
         {
-            if (txtAddNewFilter.Text != "")
+            if (txtAddNewFilter.Text.Trim() != "")
             {
                 string filterType = "";
 
