@@ -46,17 +46,18 @@ namespace NWebCrawler
                     {
                         continue;
                     }
-                    string fileType = loaclFilePath.Substring(loaclFilePath.LastIndexOf("."));
+                    string fileType = System.IO.Path.GetExtension(loaclFilePath);
                     string filePath = System.IO.Path.GetDirectoryName(loaclFilePath);
                     if (!System.IO.Directory.Exists(filePath))//建立文件目录
                     {
                         System.IO.Directory.CreateDirectory(filePath);
                     }
                     loaclFilePath = filePath + "\\" + System.IO.Path.GetFileNameWithoutExtension(loaclFilePath) + fileType;
-                    System.Net.WebClient mywebclient = new System.Net.WebClient();
-                    Uri uri = new Uri(dr["remoteFile"].ToString());
-                    mywebclient.DownloadFile(dr["remoteFile"].ToString(), loaclFilePath);
-                    mywebclient.Dispose();
+                    using (System.Net.WebClient mywebclient = new System.Net.WebClient())
+                    {
+                        Uri uri = new Uri(dr["remoteFile"].ToString());
+                        mywebclient.DownloadFile(dr["remoteFile"].ToString(), loaclFilePath);
+                    }
                 }
                 common.isDownLoadFinished = true;
             }
@@ -75,12 +76,13 @@ namespace NWebCrawler
         {
             try
             {
-                System.Net.WebClient mywebclient = new System.Net.WebClient();
-                string remoteFile =((dowloadFileClass)obj).Address;
-                string loaclFilePath = ((dowloadFileClass)obj).FileName;
-                Uri uri = new Uri(remoteFile);
-                mywebclient.DownloadFile(remoteFile, loaclFilePath);
-                mywebclient.Dispose();
+                using (System.Net.WebClient mywebclient = new System.Net.WebClient())
+                {
+                    string remoteFile =((dowloadFileClass)obj).Address;
+                    string loaclFilePath = ((dowloadFileClass)obj).FileName;
+                    Uri uri = new Uri(remoteFile);
+                    mywebclient.DownloadFile(remoteFile, loaclFilePath);
+                }
             }
             catch (Exception e)
             {
