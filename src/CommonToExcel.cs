@@ -360,7 +360,7 @@ public class CommonToExcel
                 DataColumn dc = myDataTable.Columns[i];//数据表此列的列名
                 string nameStr = PartStr(dc.ColumnName);//切割出单纯的中文
 
-                if (cols.Contains(nameStr))
+                if (cols.Contains(nameStr) && !Dic.ContainsKey(nameStr))
                 {
                     Dic.Add(nameStr, dc.ColumnName);
                 }
