@@ -61,8 +61,8 @@ public class exportToExcel//定义一个导出函数类
                 for (int j = 2; j <= myListView.Columns.Count; j++)
                 {
                     mysheet1.Cells[i, j] = myListView.Items[i - 3].SubItems[j - 1].Text.Trim();
-                    tspBar.PerformStep();
                 }
+                tspBar.PerformStep();
                 System.Windows.Forms.Application.DoEvents();
             }
 
