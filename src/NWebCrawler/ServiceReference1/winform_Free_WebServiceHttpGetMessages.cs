@@ -1,200 +1,4 @@
 namespace NWebCrawler.ServiceReference1 {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
-    public class winform_Free_WebServiceSoapClient : System.ServiceModel.ClientBase<winform_Free_WebServiceSoap>, winform_Free_WebServiceSoap {
-        
-        public winform_Free_WebServiceSoapClient() {
-        }
-        
-        public winform_Free_WebServiceSoapClient(string endpointConfigurationName) : 
-                base(endpointConfigurationName) {
-        }
-        
-        public winform_Free_WebServiceSoapClient(string endpointConfigurationName, string remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
-        public winform_Free_WebServiceSoapClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
-        public winform_Free_WebServiceSoapClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(binding, remoteAddress) {
-        }
-        
-        public bool user_updateOnlineUserCount(int userCount, string VerifyStr) {
-            return base.Channel.user_updateOnlineUserCount(userCount, VerifyStr);
-        }
-        
-        public string user_userReg(string userName, string userTrueName, string password, string sex, string email, string phone, string fax, string tel, string company, string address, string url, string field, string VerifyStr) {
-            return base.Channel.user_userReg(userName, userTrueName, password, sex, email, phone, fax, tel, company, address, url, field, VerifyStr);
-        }
-        
-        public string user_userLogin(string userName, string password, string VerifyStr) {
-            return base.Channel.user_userLogin(userName, password, VerifyStr);
-        }
-        
-        public bool user_isUserVerified(string userName, string password, string VerifyStr) {
-            return base.Channel.user_isUserVerified(userName, password, VerifyStr);
-        }
-        
-        public string user_getUserIp() {
-            return base.Channel.user_getUserIp();
-        }
-        
-        public bool user_userLogout(string userName, string password, string VerifyStr) {
-            return base.Channel.user_userLogout(userName, password, VerifyStr);
-        }
-        
-        public string user_userInfoEdit(string userName, string userTrueName, string password, string sex, string email, string phone, string fax, string tel, string company, string address, string url, string field, string VerifyStr) {
-            return base.Channel.user_userInfoEdit(userName, userTrueName, password, sex, email, phone, fax, tel, company, address, url, field, VerifyStr);
-        }
-        
-        public System.Data.DataSet user_getUserInfo(string userName, string password, string VerifyStr) {
-            return base.Channel.user_getUserInfo(userName, password, VerifyStr);
-        }
-        
-        public bool user_isUserDue(string userName, string password, string VerifyStr) {
-            return base.Channel.user_isUserDue(userName, password, VerifyStr);
-        }
-        
-        public System.Data.DataSet user_getUserNaviList(string classId, string database, string userName, string VerifyStr) {
-            return base.Channel.user_getUserNaviList(classId, database, userName, VerifyStr);
-        }
-        
-        public System.Data.DataSet user_getSysNaviList(string classId, string linksClass, string database, string VerifyStr) {
-            return base.Channel.user_getSysNaviList(classId, linksClass, database, VerifyStr);
-        }
-        
-        public bool user_delSelectedMenu(int nodeId, string VerifyStr) {
-            return base.Channel.user_delSelectedMenu(nodeId, VerifyStr);
-        }
-        
-        public bool user_isSubItems(int nodeId, string VerifyStr) {
-            return base.Channel.user_isSubItems(nodeId, VerifyStr);
-        }
-        
-        public bool user_editSelectedMenu(string linkText, string linkUrl, string linkToolTip, int linkNodeId, string VerifyStr) {
-            return base.Channel.user_editSelectedMenu(linkText, linkUrl, linkToolTip, linkNodeId, VerifyStr);
-        }
-        
-        public int user_getUserNaviListMaxId(string VerifyStr) {
-            return base.Channel.user_getUserNaviListMaxId(VerifyStr);
-        }
-        
-        public bool user_userAddCategory(string linkText, string linkUrl, string linkToolTip, string linkUserName, string linkParentId, int linkDepth, int linkOrder, string VerifyStr) {
-            return base.Channel.user_userAddCategory(linkText, linkUrl, linkToolTip, linkUserName, linkParentId, linkDepth, linkOrder, VerifyStr);
-        }
-        
-        public bool user_addAdvice(string linkText, string linkUrl, string linkToolTip, int linkNodeId, string menuType, string linkUserName, string VerifyStr) {
-            return base.Channel.user_addAdvice(linkText, linkUrl, linkToolTip, linkNodeId, menuType, linkUserName, VerifyStr);
-        }
-        
-        public System.Data.DataSet sys_getNavLinkClassList(string VerifyStr) {
-            return base.Channel.sys_getNavLinkClassList(VerifyStr);
-        }
-        
-        public System.Data.DataSet sys_getSysLnkByClass(string database, string classStr, string VerifyStr) {
-            return base.Channel.sys_getSysLnkByClass(database, classStr, VerifyStr);
-        }
-        
-        public System.Data.DataTable sys_getSysLnkByClass2(string database, string classStr, string VerifyStr) {
-            return base.Channel.sys_getSysLnkByClass2(database, classStr, VerifyStr);
-        }
-        
-        public System.Data.DataSet Sys_getSysLnkClickCount(int sysLnkId, string VerifyStr) {
-            return base.Channel.Sys_getSysLnkClickCount(sysLnkId, VerifyStr);
-        }
-        
-        public bool Sys_updateSysLnkClickCount(int sysLnkId, int sysLnkCount, string VerifyStr) {
-            return base.Channel.Sys_updateSysLnkClickCount(sysLnkId, sysLnkCount, VerifyStr);
-        }
-        
-        public System.Data.DataSet Sys_getSysAdv(string position, string VerifyStr) {
-            return base.Channel.Sys_getSysAdv(position, VerifyStr);
-        }
-        
-        public System.Data.DataSet Sys_getSysAdvCount(int lnkId, string VerifyStr) {
-            return base.Channel.Sys_getSysAdvCount(lnkId, VerifyStr);
-        }
-        
-        public bool Sys_updateSysAdvCount(int lnkId, int clickCount, string VerifyStr) {
-            return base.Channel.Sys_updateSysAdvCount(lnkId, clickCount, VerifyStr);
-        }
-        
-        public System.Data.DataSet Sys_downloadSysLnkClassTable(string database, string VerifyStr) {
-            return base.Channel.Sys_downloadSysLnkClassTable(database, VerifyStr);
-        }
-        
-        public System.Data.DataSet Sys_downloadSysLnkTable(string database, string VerifyStr) {
-            return base.Channel.Sys_downloadSysLnkTable(database, VerifyStr);
-        }
-        
-        public System.Data.DataSet Sys_downloadSysLnkTable2(string database, string parentId, string lnkClass, string VerifyStr) {
-            return base.Channel.Sys_downloadSysLnkTable2(database, parentId, lnkClass, VerifyStr);
-        }
-        
-        public System.Data.DataSet Sys_downloadUserLnkTable(string database, string userName, string VerifyStr) {
-            return base.Channel.Sys_downloadUserLnkTable(database, userName, VerifyStr);
-        }
-        
-        public int Sys_dataBaseRecordCount(string database, string VerifyStr) {
-            return base.Channel.Sys_dataBaseRecordCount(database, VerifyStr);
-        }
-        
-        public bool Sys_addContactUs(string title, string content, string username, string email, string type, string VerifyStr) {
-            return base.Channel.Sys_addContactUs(title, content, username, email, type, VerifyStr);
-        }
-        
-        public System.Data.DataSet Sys_getSysSettingDataSet(string VerifyStr) {
-            return base.Channel.Sys_getSysSettingDataSet(VerifyStr);
-        }
-        
-        public int Sys_getOnlineMemberCount(string VerifyStr) {
-            return base.Channel.Sys_getOnlineMemberCount(VerifyStr);
-        }
-        
-        public int Sys_getRegMemberCount(string VerifyStr) {
-            return base.Channel.Sys_getRegMemberCount(VerifyStr);
-        }
-        
-        public System.Data.DataSet Sys_getUpdateFileList(string softTypeStr, string VerifyStr) {
-            return base.Channel.Sys_getUpdateFileList(softTypeStr, VerifyStr);
-        }
-        
-        public bool admin_userAddCategory(string linkText, string linkUrl, string linkToolTip, string linkUserName, string linkParentId, int linkDepth, int linkOrder, string linkType, string VerifyStr) {
-            return base.Channel.admin_userAddCategory(linkText, linkUrl, linkToolTip, linkUserName, linkParentId, linkDepth, linkOrder, linkType, VerifyStr);
-        }
-        
-        public bool admin_delSelectedSysMenu(int nodeId, string VerifyStr) {
-            return base.Channel.admin_delSelectedSysMenu(nodeId, VerifyStr);
-        }
-        
-        public bool admin_isSubItems(int nodeId, string VerifyStr) {
-            return base.Channel.admin_isSubItems(nodeId, VerifyStr);
-        }
-        
-        public bool admin_editSelectedSysMenu(string linkText, string linkUrl, string linkToolTip, int linkNodeId, string linkType, string VerifyStr) {
-            return base.Channel.admin_editSelectedSysMenu(linkText, linkUrl, linkToolTip, linkNodeId, linkType, VerifyStr);
-        }
-        
-        public int admin_getSysNaviListMaxId(string VerifyStr) {
-            return base.Channel.admin_getSysNaviListMaxId(VerifyStr);
-        }
-        
-        public System.Data.DataSet getSoftVersion(string fileName) {
-            return base.Channel.getSoftVersion(fileName);
-        }
-        
-        public System.Data.DataSet getUpdateFileList(string softTypeStr) {
-            return base.Channel.getUpdateFileList(softTypeStr);
-        }
-        
-        public bool sendNewBugReport(string bugTitle, string bugDetail, string userName, string bugFrom, string VerifyStr) {
-            return base.Channel.sendNewBugReport(bugTitle, bugDetail, userName, bugFrom, VerifyStr);
-        }
-    }
-
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
@@ -1579,6 +1383,425 @@ namespace NWebCrawler.ServiceReference1 {
         
         public Sys_getOnlineMemberCountRequest(string VerifyStr) {
             this.VerifyStr = VerifyStr;
+        }
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    public class Sys_getOnlineMemberCountResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.mibedor.com/webService/windform_Free_WebService.asmx", Order=0)]
+        public int @int;
+        
+        public Sys_getOnlineMemberCountResponse() {
+        }
+        
+        public Sys_getOnlineMemberCountResponse(int @int) {
+            this.@int = @int;
+        }
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    public class Sys_getRegMemberCountRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public string VerifyStr;
+        
+        public Sys_getRegMemberCountRequest() {
+        }
+        
+        public Sys_getRegMemberCountRequest(string VerifyStr) {
+            this.VerifyStr = VerifyStr;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class Sys_getRegMemberCountResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.mibedor.com/webService/windform_Free_WebService.asmx", Order=0)]
+        public int @int;
+        
+        public Sys_getRegMemberCountResponse() {
+        }
+        
+        public Sys_getRegMemberCountResponse(int @int) {
+            this.@int = @int;
+        }
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    public class Sys_getUpdateFileListRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public string softTypeStr;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public string VerifyStr;
+        
+        public Sys_getUpdateFileListRequest() {
+        }
+        
+        public Sys_getUpdateFileListRequest(string softTypeStr, string VerifyStr) {
+            this.softTypeStr = softTypeStr;
+            this.VerifyStr = VerifyStr;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class Sys_getUpdateFileListResponse {
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.mibedor.com/webService/windform_Free_WebService.asmx", Order=0)]
+        public System.Data.DataSet DataSet;
+        
+        public Sys_getUpdateFileListResponse() {
+        }
+        
+        public Sys_getUpdateFileListResponse(System.Data.DataSet DataSet) {
+            this.DataSet = DataSet;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class admin_userAddCategoryRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public string linkText;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public string linkUrl;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=2)]
+        public string linkToolTip;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=3)]
+        public string linkUserName;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=4)]
+        public string linkParentId;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=5)]
+        public string linkDepth;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=6)]
+        public string linkOrder;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=7)]
+        public string linkType;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=8)]
+        public string VerifyStr;
+        
+        public admin_userAddCategoryRequest() {
+        }
+        
+        public admin_userAddCategoryRequest(string linkText, string linkUrl, string linkToolTip, string linkUserName, string linkParentId, string linkDepth, string linkOrder, string linkType, string VerifyStr) {
+            this.linkText = linkText;
+            this.linkUrl = linkUrl;
+            this.linkToolTip = linkToolTip;
+            this.linkUserName = linkUserName;
+            this.linkParentId = linkParentId;
+            this.linkDepth = linkDepth;
+            this.linkOrder = linkOrder;
+            this.linkType = linkType;
+            this.VerifyStr = VerifyStr;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public class admin_userAddCategoryResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.mibedor.com/webService/windform_Free_WebService.asmx", Order=0)]
+        public bool boolean;
+        
+        public admin_userAddCategoryResponse() {
+        }
+        
+        public admin_userAddCategoryResponse(bool boolean) {
+            this.boolean = boolean;
+        }
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    public class admin_delSelectedSysMenuRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public string nodeId;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public string VerifyStr;
+        
+        public admin_delSelectedSysMenuRequest() {
+        }
+        
+        public admin_delSelectedSysMenuRequest(string nodeId, string VerifyStr) {
+            this.nodeId = nodeId;
+            this.VerifyStr = VerifyStr;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class admin_delSelectedSysMenuResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.mibedor.com/webService/windform_Free_WebService.asmx", Order=0)]
+        public bool boolean;
+        
+        public admin_delSelectedSysMenuResponse() {
+        }
+        
+        public admin_delSelectedSysMenuResponse(bool boolean) {
+            this.boolean = boolean;
+        }
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    public class admin_isSubItemsRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public string nodeId;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public string VerifyStr;
+        
+        public admin_isSubItemsRequest() {
+        }
+        
+        public admin_isSubItemsRequest(string nodeId, string VerifyStr) {
+            this.nodeId = nodeId;
+            this.VerifyStr = VerifyStr;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public class admin_isSubItemsResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.mibedor.com/webService/windform_Free_WebService.asmx", Order=0)]
+        public bool boolean;
+        
+        public admin_isSubItemsResponse() {
+        }
+        
+        public admin_isSubItemsResponse(bool boolean) {
+            this.boolean = boolean;
+        }
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public class admin_editSelectedSysMenuRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public string linkText;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public string linkUrl;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=2)]
+        public string linkToolTip;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=3)]
+        public string linkNodeId;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=4)]
+        public string linkType;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=5)]
+        public string VerifyStr;
+        
+        public admin_editSelectedSysMenuRequest() {
+        }
+        
+        public admin_editSelectedSysMenuRequest(string linkText, string linkUrl, string linkToolTip, string linkNodeId, string linkType, string VerifyStr) {
+            this.linkText = linkText;
+            this.linkUrl = linkUrl;
+            this.linkToolTip = linkToolTip;
+            this.linkNodeId = linkNodeId;
+            this.linkType = linkType;
+            this.VerifyStr = VerifyStr;
+        }
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    public class admin_editSelectedSysMenuResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.mibedor.com/webService/windform_Free_WebService.asmx", Order=0)]
+        public bool boolean;
+        
+        public admin_editSelectedSysMenuResponse() {
+        }
+        
+        public admin_editSelectedSysMenuResponse(bool boolean) {
+            this.boolean = boolean;
+        }
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public class admin_getSysNaviListMaxIdRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public string VerifyStr;
+        
+        public admin_getSysNaviListMaxIdRequest() {
+        }
+        
+        public admin_getSysNaviListMaxIdRequest(string VerifyStr) {
+            this.VerifyStr = VerifyStr;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public class admin_getSysNaviListMaxIdResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.mibedor.com/webService/windform_Free_WebService.asmx", Order=0)]
+        public int @int;
+        
+        public admin_getSysNaviListMaxIdResponse() {
+        }
+        
+        public admin_getSysNaviListMaxIdResponse(int @int) {
+            this.@int = @int;
+        }
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    public class getSoftVersionRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public string fileName;
+        
+        public getSoftVersionRequest() {
+        }
+        
+        public getSoftVersionRequest(string fileName) {
+            this.fileName = fileName;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    public class getSoftVersionResponse {
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.mibedor.com/webService/windform_Free_WebService.asmx", Order=0)]
+        public System.Data.DataSet DataSet;
+        
+        public getSoftVersionResponse() {
+        }
+        
+        public getSoftVersionResponse(System.Data.DataSet DataSet) {
+            this.DataSet = DataSet;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    public class getUpdateFileListRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public string softTypeStr;
+        
+        public getUpdateFileListRequest() {
+        }
+        
+        public getUpdateFileListRequest(string softTypeStr) {
+            this.softTypeStr = softTypeStr;
+        }
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    public class getUpdateFileListResponse {
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.mibedor.com/webService/windform_Free_WebService.asmx", Order=0)]
+        public System.Data.DataSet DataSet;
+        
+        public getUpdateFileListResponse() {
+        }
+        
+        public getUpdateFileListResponse(System.Data.DataSet DataSet) {
+            this.DataSet = DataSet;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public class sendNewBugReportRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public string bugTitle;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public string bugDetail;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=2)]
+        public string userName;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=3)]
+        public string bugFrom;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=4)]
+        public string VerifyStr;
+        
+        public sendNewBugReportRequest() {
+        }
+        
+        public sendNewBugReportRequest(string bugTitle, string bugDetail, string userName, string bugFrom, string VerifyStr) {
+            this.bugTitle = bugTitle;
+            this.bugDetail = bugDetail;
+            this.userName = userName;
+            this.bugFrom = bugFrom;
+            this.VerifyStr = VerifyStr;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class sendNewBugReportResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.mibedor.com/webService/windform_Free_WebService.asmx", Order=0)]
+        public bool boolean;
+        
+        public sendNewBugReportResponse() {
+        }
+        
+        public sendNewBugReportResponse(bool boolean) {
+            this.boolean = boolean;
         }
     }
 }
