@@ -17,7 +17,7 @@ namespace NWebCrawler {
             this.lblNote = new System.Windows.Forms.Label();
             this.btnDelSearchResultFilter = new System.Windows.Forms.Button();
             this.btnAddSearchResultFilter = new System.Windows.Forms.Button();
-            this.txtAddSearcEnginehResultFilter = new System.Windows.Forms.TextBox();
+            this.txtAddSearchEngineResultFilter = new System.Windows.Forms.TextBox();
             this.tabFilter = new System.Windows.Forms.TabControl();
             this.tabPage1 = new System.Windows.Forms.TabPage();
             this.lstboxWebsiteFilter = new System.Windows.Forms.ListBox();
@@ -60,7 +60,7 @@ namespace NWebCrawler {
             this.btnCancel.TabIndex = 2;
             this.btnCancel.Text = "取消";
             this.btnCancel.UseVisualStyleBackColor = true;
-            this.btnCancel.Click += new System.EventHandler(this.button2_Click);
+            this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
             // 
             // btnApply
             // 
@@ -99,12 +99,12 @@ namespace NWebCrawler {
             this.btnAddSearchResultFilter.Text = "添加";
             this.btnAddSearchResultFilter.UseVisualStyleBackColor = true;
             // 
-            // txtAddSearcEnginehResultFilter
+            // txtAddSearchEngineResultFilter
             // 
-            this.txtAddSearcEnginehResultFilter.Location = new System.Drawing.Point(3, 3);
-            this.txtAddSearcEnginehResultFilter.Name = "txtAddSearcEnginehResultFilter";
-            this.txtAddSearcEnginehResultFilter.Size = new System.Drawing.Size(262, 21);
-            this.txtAddSearcEnginehResultFilter.TabIndex = 4;
+            this.txtAddSearchEngineResultFilter.Location = new System.Drawing.Point(3, 3);
+            this.txtAddSearchEngineResultFilter.Name = "txtAddSearchEngineResultFilter";
+            this.txtAddSearchEngineResultFilter.Size = new System.Drawing.Size(262, 21);
+            this.txtAddSearchEngineResultFilter.TabIndex = 4;
             // 
             // tabFilter
             // 
@@ -307,7 +307,7 @@ namespace NWebCrawler {
         private System.Windows.Forms.Label lblNote;
         private System.Windows.Forms.Button btnDelSearchResultFilter;
         private System.Windows.Forms.Button btnAddSearchResultFilter;
-        private System.Windows.Forms.TextBox txtAddSearcEnginehResultFilter;
+        private System.Windows.Forms.TextBox txtAddSearchEngineResultFilter;
         private System.Windows.Forms.TabControl tabFilter;
         private System.Windows.Forms.TabPage tabPage1;
         private System.Windows.Forms.ListBox lstboxWebsiteFilter;

@@ -29,14 +29,14 @@ namespace NWebCrawler
         /// <summary>
         /// One data-access object for the form's lifetime, shared by loading, adding and deleting.
         /// </summary>
-        private AccessSql acesSql = new AccessSql();
+        private AccessSql accessSql = new AccessSql();
 
         public frmFilter()
         {
             InitializeComponent();
         }
 
-        private void button2_Click(object sender, EventArgs e)
+        private void btnCancel_Click(object sender, EventArgs e)
         {
             this.Close();
         }
@@ -58,7 +58,7 @@ namespace NWebCrawler
         public void loadFilterData()
         {
 
-            DataSet ds = acesSql.getFilter();
+            DataSet ds = accessSql.getFilter();
 
             // The DataSet must hold a table named sysFilterSetting with filterType and filter
             // columns; each list box sorts its own entries, so row order does not matter.
@@ -201,7 +201,7 @@ namespace NWebCrawler
                 // The database write comes after the list update; only when it reports success are
                 // listeners told, the note hidden, the text box cleared and focus returned for the
                 // next entry.
-                else if (acesSql.addNewFilter(txtAddNewFilter.Text.Trim(), filterType))
+                else if (accessSql.addNewFilter(txtAddNewFilter.Text.Trim(), filterType))
                 {
                     addFilterUrlEvent(txtAddNewFilter.Text.Trim(), true);
                     lblNote.Visible = false;
@@ -221,7 +221,7 @@ namespace NWebCrawler
             {
                 // Focus moves briefly to the other text box before the message box, then goes back
                 // to txtAddNewFilter so the user can type again at once.
-                this.txtAddSearcEnginehResultFilter.Focus();
+                this.txtAddSearchEngineResultFilter.Focus();
                 MessageBox.Show("过滤内容不能为空");
                 this.txtAddNewFilter.Focus();
             }
@@ -242,7 +242,7 @@ namespace NWebCrawler
                         // the item clears the selection. The list entry is removed only after
                         // delFilter succeeds, so a failed delete leaves the list and the table
                         // unchanged.
-                        if (lstboxWebsiteFilter.SelectedItem != null && acesSql.delFilter(this.lstboxWebsiteFilter.SelectedItem.ToString(), "otherUrl"))
+                        if (lstboxWebsiteFilter.SelectedItem != null && accessSql.delFilter(this.lstboxWebsiteFilter.SelectedItem.ToString(), "otherUrl"))
                         {
                             addFilterUrlEvent(this.lstboxWebsiteFilter.SelectedItem.ToString(), false);
                             lstboxWebsiteFilter.Items.Remove(lstboxWebsiteFilter.SelectedItem);
@@ -253,7 +253,7 @@ namespace NWebCrawler
                         this.txtAddNewFilter.Focus();
                         break;
                     case "引擎过滤":
-                        if (lstbSearchEngineFilter.SelectedItem != null && acesSql.delFilter(this.lstbSearchEngineFilter.SelectedItem.ToString(), "searchEngine"))
+                        if (lstbSearchEngineFilter.SelectedItem != null && accessSql.delFilter(this.lstbSearchEngineFilter.SelectedItem.ToString(), "searchEngine"))
                         {
                             addFilterUrlEvent(this.lstbSearchEngineFilter.SelectedItem.ToString(), false);
                             lstbSearchEngineFilter.Items.Remove(lstbSearchEngineFilter.SelectedItem);
@@ -262,7 +262,7 @@ namespace NWebCrawler
                         this.txtAddNewFilter.Focus();
                         break;
                     case "B2B过滤":
-                        if (lstB2bFilter.SelectedItem != null && acesSql.delFilter(this.lstB2bFilter.SelectedItem.ToString(), "B2B"))
+                        if (lstB2bFilter.SelectedItem != null && accessSql.delFilter(this.lstB2bFilter.SelectedItem.ToString(), "B2B"))
                         {
                             addFilterUrlEvent(this.lstB2bFilter.SelectedItem.ToString(), false);
                             lstB2bFilter.Items.Remove(lstB2bFilter.SelectedItem);
@@ -271,7 +271,7 @@ namespace NWebCrawler
                         this.txtAddNewFilter.Focus();
                         break;
                     case "内链过滤":
-                        if (lstbInnerUrlFilter.SelectedItem != null && acesSql.delFilter(this.lstbInnerUrlFilter.SelectedItem.ToString(), "urlFileType"))
+                        if (lstbInnerUrlFilter.SelectedItem != null && accessSql.delFilter(this.lstbInnerUrlFilter.SelectedItem.ToString(), "urlFileType"))
                         {
                             addFilterUrlEvent(this.lstbInnerUrlFilter.SelectedItem.ToString(), false);
                             lstbInnerUrlFilter.Items.Remove(lstbInnerUrlFilter.SelectedItem);
@@ -280,7 +280,7 @@ namespace NWebCrawler
                         this.txtAddNewFilter.Focus();
                         break;
                     case "邮箱过滤":
-                        if (lstboxEmailFilter.SelectedItem != null && acesSql.delFilter(this.lstboxEmailFilter.SelectedItem.ToString(), "email"))
+                        if (lstboxEmailFilter.SelectedItem != null && accessSql.delFilter(this.lstboxEmailFilter.SelectedItem.ToString(), "email"))
                         {
                             addFilterUrlEvent(this.lstboxEmailFilter.SelectedItem.ToString(), false);
                             lstboxEmailFilter.Items.Remove(lstboxEmailFilter.SelectedItem);
@@ -295,7 +295,7 @@ namespace NWebCrawler
 
             else
             {
-                this.txtAddSearcEnginehResultFilter.Focus();
+                this.txtAddSearchEngineResultFilter.Focus();
                 MessageBox.Show("未选中删除项");
             }
         }
@@ -305,7 +305,7 @@ namespace NWebCrawler
         /// </summary>
         public void loadSysFilterSettingToHashSet()
         {
-            DataSet ds = acesSql.getFilter();
+            DataSet ds = accessSql.getFilter();
             foreach (DataRow dr in ds.Tables["sysFilterSetting"].Rows)
             {
                 common.sysFilterSetting.Add(dr["filter"].ToString());
