@@ -525,10 +525,9 @@ class AccessSql
 
     #region 判断过滤规则是否存在
     /// <summary>
-    /// This overload shares its name with the favorite check, but with two arguments it queries
-    /// sysFilterSetting. The two are told apart only by their argument count.
+    /// 判断过滤规则是否存在
     /// </summary>
-    public bool isFavoriteExist(string filterUrl, string filterType)
+    public bool isFilterExist(string filterUrl, string filterType)
     {
         OleDbParameter[] parameters = {
 				new OleDbParameter("@filter",  (object)filterUrl ?? DBNull.Value),

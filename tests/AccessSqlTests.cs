@@ -86,10 +86,10 @@ namespace NWebCrawler
         [TestMethod]
         public void FilterRulesAreAddedCheckedAndDeleted()
         {
-            Assert.IsTrue(sql.isFavoriteExist("baidu.com", "searchEngine"));
-            Assert.IsFalse(sql.isFavoriteExist("baidu.com", "otherUrl"));
+            Assert.IsTrue(sql.isFilterExist("baidu.com", "searchEngine"));
+            Assert.IsFalse(sql.isFilterExist("baidu.com", "otherUrl"));
             Assert.IsTrue(sql.addNewFilter("rule.example", "B2B"));
-            Assert.IsTrue(sql.isFavoriteExist("rule.example", "B2B"));
+            Assert.IsTrue(sql.isFilterExist("rule.example", "B2B"));
             Assert.IsFalse(sql.delFilter("rule.example", "email"));
             Assert.IsTrue(sql.delFilter("rule.example", "B2B"));
             CollectionAssert.DoesNotContain(Column(sql.getFilter().Tables["sysFilterSetting"], "filter"), "rule.example");

@@ -41,8 +41,8 @@ namespace NWebCrawler
 
             CollectionAssert.AreEqual(new[] { "added.example:True", "example.org:False" }, reports);
             AccessSql sql = new AccessSql();
-            Assert.IsTrue(sql.isFavoriteExist("added.example", "otherUrl"));
-            Assert.IsFalse(sql.isFavoriteExist("example.org", "otherUrl"));
+            Assert.IsTrue(sql.isFilterExist("added.example", "otherUrl"));
+            Assert.IsFalse(sql.isFilterExist("example.org", "otherUrl"));
             form = OpenFilter(reports);
             CollectionAssert.AreEqual(new[] { "added.example" }, Find<ListBox>(form, "lstboxWebsiteFilter").Items);
             form.Close();
