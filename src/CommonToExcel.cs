@@ -107,7 +107,7 @@ public class CommonToExcel
         }
         else
         {
-            return Convert.ToInt32(rowCount / rows) + 1;
+            return rowCount / rows + 1;
         }
     }
 
@@ -226,14 +226,14 @@ public class CommonToExcel
         Microsoft.Office.Interop.Excel.Workbook workBook = null;
         if (Password == "")
         {
-            workBook = (Microsoft.Office.Interop.Excel.Workbook)App.Workbooks.Open(patch,
+            workBook = App.Workbooks.Open(patch,
                 Missing, Missing, Missing, Missing, Missing,
                 Missing, Missing, Missing, Missing, Missing,
                 Missing, Missing, Missing, Missing);
         }
         else
         {
-            workBook = (Microsoft.Office.Interop.Excel.Workbook)App.Workbooks.Open(
+            workBook = App.Workbooks.Open(
                 patch, Missing, Missing,
                 Missing, Password, Missing,
                 Missing, Missing, Missing, Missing, Missing,
@@ -288,7 +288,7 @@ public class CommonToExcel
                         string temp = cols[k].ToString();
                         if (Dic.ContainsKey(temp))
                         {
-                            string mycolname = Dic[temp].ToString();
+                            string mycolname = Dic[temp];
                             s = myDataTable.Rows[fromIndex + j][mycolname].ToString();
 
                             workSheet.Cells[top + j, left + k] = s;
@@ -302,7 +302,7 @@ public class CommonToExcel
                 {
                     //最后一张表添加边框
                     Range range = workSheet.get_Range(workSheet.Cells[3, 1], workSheet.Cells[(top - 1) + j, cols.Count]);
-                    range.Borders.LineStyle = 1;
+                    range.Borders.LineStyle = XlLineStyle.xlContinuous;
                     range.BorderAround(missing, Microsoft.Office.Interop.Excel.XlBorderWeight.xlMedium,
                         Microsoft.Office.Interop.Excel.XlColorIndex.xlColorIndexAutomatic, null);
                     Range range1 = workSheet.get_Range(workSheet.Cells[top + j, 1], workSheet.Cells[top + 25, cols.Count]);

@@ -19,7 +19,6 @@ public class exportToExcel//定义一个导出函数类
         string SaveFileName = ((ThreadExportExcel)obj).ExcelFileName;
         ToolStripStatusLabel tsslText = ((ThreadExportExcel)obj).Tssl;//状态条
         ToolStripProgressBar tspBar = ((ThreadExportExcel)obj).ProsBar;//进度条
-        string OutputFile = SaveFileName;
 
         try
         {
@@ -66,7 +65,7 @@ public class exportToExcel//定义一个导出函数类
                 System.Windows.Forms.Application.DoEvents();
             }
 
-            workbook.SaveAs(OutputFile,
+            workbook.SaveAs(SaveFileName,
                 Missing, Missing, Missing, Missing, Missing, XlSaveAsAccessMode.xlExclusive,
                 Missing, Missing, Missing, Missing, Missing); //保存	
             workbook.Close(false, "aamod.xls", Missing);
@@ -131,13 +130,13 @@ public class exportToExcel//定义一个导出函数类
         for (int n = 1; n <= lst.Columns.Count; n++)
         {
             range = myExcel.get_Range(mySheet.Cells[i, n], mySheet.Cells[i, n]);
-            range.Borders.LineStyle = 1;  //加框
+            range.Borders.LineStyle = XlLineStyle.xlContinuous;  //加框
             range.Font.Name = "宋体";
             range.Font.Size = 16;
             range.Font.Bold = true;
             range.HorizontalAlignment = XlHAlign.xlHAlignCenter;
             range.ColumnWidth = 18;
-            mySheet.Cells[i, n] = lst.Columns[n - 1].Text.ToString();
+            mySheet.Cells[i, n] = lst.Columns[n - 1].Text;
         }
 
         i++;
@@ -147,7 +146,7 @@ public class exportToExcel//定义一个导出函数类
             for (k = 1; k <= lst.Columns.Count; k++)
             {
                 range = myExcel.get_Range(mySheet.Cells[i, k], mySheet.Cells[i, k]);
-                range.Borders.LineStyle = 1;  //加框
+                range.Borders.LineStyle = XlLineStyle.xlContinuous;  //加框
                 range.Font.Name = "宋体";
                 range.Font.Size = 12;
                 range.HorizontalAlignment = XlHAlign.xlHAlignCenter;

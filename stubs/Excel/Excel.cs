@@ -21,7 +21,7 @@ namespace Microsoft.Office.Interop.Excel
     public enum XlParameterDataType { xlParamTypeUnknown }
     public enum XlBorderWeight { xlMedium }
     public enum XlColorIndex { xlColorIndexAutomatic }
-    public enum XlLineStyle { xlLineStyleNone }
+    public enum XlLineStyle { xlLineStyleNone, xlContinuous }
 
     public interface _Application
     {
