@@ -17,7 +17,7 @@ class AccessSql
     /// Points the Jet 4.0 provider at jk.nb in the folder the application started from; the methods
     /// that build their own adapters open connections with this string.
     /// </summary>
-    public static string connStr = @"Provider=Microsoft.Jet.OLEDB.4.0;Data source=" + @System.Windows.Forms.Application.StartupPath + @"\jk.nb";
+    public static string connStr = @"Provider=Microsoft.Jet.OLEDB.4.0;Data source=" + System.Windows.Forms.Application.StartupPath + @"\jk.nb";
 
     #region 清空指定的数据库
 

@@ -32,7 +32,7 @@ public class ListViewHelper//定义一个加强listview排序功能的ListView�
             (myListView.ListViewItemSorter as ListViewColumnSorter).Order = SortOrder.Ascending;
         }
 
-        ((ListView)sender).Sort();//排序
+        myListView.Sort();//排序
     }
 }
 

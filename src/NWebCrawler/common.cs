@@ -96,8 +96,7 @@ namespace NWebCrawler
         }
         public static string decrypPassWord(string proceededPassword)
         {
-            string cutter = proceededPassword;
-            string[] cutterDiposited = cutter.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
+            string[] cutterDiposited = proceededPassword.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
             string decrypdPassword = "";
             foreach (string singleCutterDiposited in cutterDiposited) 
             {
@@ -105,20 +104,17 @@ namespace NWebCrawler
             }
             return decrypdPassword;
         }
-        public static void BugReport(string BugTitle, string ButDetail, string excuteFileName)
+        public static void BugReport(string bugTitle, string bugDetail, string excuteFileName)
         {
             localNetInfo localNetInfoPassing = new localNetInfo();
 
-            string bugTitle = BugTitle;
-            string bugDetail = ButDetail;
             string CrashedUserName = Settings.Default.loginUserName;            
             if (Settings.Default.loginUserName.Trim() =="")
             {
                 CrashedUserName = "";
             }
-            string execName = excuteFileName;
             string userIP = localNetInfoPassing.IpAdd_rewrite();            
-            bugReport.sendNewBugReort(bugTitle, bugDetail, CrashedUserName, execName, userIP);
+            bugReport.sendNewBugReort(bugTitle, bugDetail, CrashedUserName, excuteFileName, userIP);
         }
     }
 }

@@ -18,8 +18,7 @@ namespace NWebCrawler
                 if ((bool)mo["IPEnabled"])
                 {
                     strMac += mo["MacAddress"];
-                    object o = mo["IPAddress"];
-                    string[] address = (string[])o;
+                    string[] address = (string[])mo["IPAddress"];
                     ipManage = address[0];
                 }
             }

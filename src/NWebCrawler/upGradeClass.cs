@@ -92,14 +92,12 @@ namespace NWebCrawler
         }
 
 
-        private void BugReport(string BugTitle, string ButDetail)
+        private void BugReport(string bugTitle, string bugDetail)
         {
-            string butTitle = BugTitle;
-            string bugDetail = ButDetail;
             string bugUserName = Properties.Settings.Default.loginUserName;
             string excuteFile = System.IO.Path.GetFileName(System.Windows.Forms.Application.ExecutablePath);
             string verifyStr = localInfo.IpAdd_rewrite();
-            bugReport.sendNewBugReort(butTitle, bugDetail, bugUserName, excuteFile, verifyStr);    
+            bugReport.sendNewBugReort(bugTitle, bugDetail, bugUserName, excuteFile, verifyStr);    
         }
     }
 
